@@ -1,0 +1,14 @@
+using Priberex.DddInfrastructure.Core;
+using Priberex.DmcPlus.CentroServizi.Domain.Model.Aggregates;
+using Priberex.DmcPlus.CentroServizi.Domain.Factories;
+using Priberex.DmcPlus.CentroServizi.Domain.Model.ValueObjects;
+
+namespace Priberex.DmcPlus.CentroServizi.Factories;
+
+public class CentroFactory : ICentroFactory
+{
+	public Centro Crea(Proprieta proprieta, CodiceCentro codiceCentro, NomeCentro nomeCentro, Maybe<string> nomeBreveCentro, Recapito recapito, Maybe<string> nomeErp, Maybe<Email> email, Maybe<string> telefono, bool usaVersioneLight, Maybe<string> testoIntroduttivoRecensioniGoogle, Maybe<string> linkRecensioniGoogle, Maybe<string> accountSms)
+	{
+		return new Centro(Identity.NewIdentity(), proprieta, codiceCentro, nomeCentro, nomeBreveCentro, recapito, nomeErp, email, telefono, usaVersioneLight, testoIntroduttivoRecensioniGoogle, linkRecensioniGoogle, accountSms);
+	}
+}
