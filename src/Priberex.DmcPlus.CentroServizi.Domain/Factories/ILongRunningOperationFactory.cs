@@ -1,0 +1,11 @@
+using Priberex.DmcPlus.CentroServizi.Domain.Model.Aggregates;
+using Priberex.DmcPlus.CentroServizi.Contracts.QueryParameters;
+
+namespace Priberex.DmcPlus.CentroServizi.Domain.Factories;
+
+public interface ILongRunningOperationFactory
+{
+	LongRunningOperation EsportazioneSchedeExcel(ExportSchedaDiLavoroQueryParameters parameters);
+	LongRunningOperation EsportazioneSchedeCsv(ExportSchedaDiLavoroQueryParameters parameters);
+	LongRunningOperation EsportazioneOrdiniDiLavoroExcel(ExportOrdineDiLavoroQueryParameters parameters);
+}

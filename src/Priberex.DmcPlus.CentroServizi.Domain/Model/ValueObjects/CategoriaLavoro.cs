@@ -1,0 +1,9 @@
+namespace Priberex.DmcPlus.CentroServizi.Domain.Model.ValueObjects;
+
+public enum CategoriaLavoro
+{
+	Pneumatici,
+	ServiziPneumatici,
+	ManutenzioneSmr,
+	Altro,
+}

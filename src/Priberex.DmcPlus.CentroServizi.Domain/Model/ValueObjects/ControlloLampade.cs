@@ -1,0 +1,3 @@
+namespace Priberex.DmcPlus.CentroServizi.Domain.Model.ValueObjects;
+
+public sealed record ControlloLampade;

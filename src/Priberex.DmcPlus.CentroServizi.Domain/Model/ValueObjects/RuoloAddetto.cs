@@ -1,0 +1,7 @@
+namespace Priberex.DmcPlus.CentroServizi.Domain.Model.ValueObjects;
+
+public enum RuoloAddetto
+{
+	Tecnico,
+	Accettatore,
+}
