@@ -1,9 +1,9 @@
-using NodaTime;
 using Priberex.DddInfrastructure.Core;
-using Priberex.DmcPlus.CentroServizi.Contracts.QueryParameters;
 using Priberex.DmcPlus.CentroServizi.Domain.Model.Aggregates;
 using Priberex.DmcPlus.CentroServizi.Domain.Model.ValueObjects;
 using Priberex.DmcPlus.CentroServizi.Factories;
+using Priberex.DmcPlus.CentroServizi.InMemory;
+using Priberex.DmcPlus.CentroServizi.Services;
 
 var proprieta = new ProprietaFactory().Crea(new CodiceProprieta("PRB"), new RagioneSociale("Gomme Rossi Srl"), new PartitaIva("01234567890"));
 Console.WriteLine($"Proprietà {proprieta.Codice.Valore}: {proprieta.RagioneSociale.Valore}, P.IVA {proprieta.PartitaIva.Valore}");
@@ -20,8 +20,12 @@ Console.WriteLine($"Addetto: {addetto.Nome} {addetto.Cognome}, {addetto.Ruolo}")
 var servizio = new ModelloServizioFactory().CreaPerCentroPerServiziPneumatici(centro, new CodiceServizio("CG"), "Cambio gomme", "Cambio stagionale", new Importo(40m).ToMaybe(), true);
 Console.WriteLine($"Modello servizio {servizio.Codice.Valore}: {servizio.Nome}, {servizio.Categoria}, prezzo {servizio.PrezzoUnitario.Match(x => x.Valore, 0m)}, centro {servizio.IdCentro}");
 
-var lavoro = new LavoroFactory().Crea(CategoriaLavoro.ServiziPneumatici, "Cambio gomme", Maybe<Note>.Nothing, new Importo(40m).ToMaybe(), new Quantita(1m).ToMaybe(), addetto.ToMaybe(), ponte.ToMaybe(), true);
-Console.WriteLine($"Lavoro: {lavoro.Descrizione}, addetto {lavoro.IdAddetto}, ponte {lavoro.IdPonte}, cambio stagionale {lavoro.CambioStagionale}");
+var repository = new InMemoryMasterCheckRepository();
+var modello = await new ModelloControlloMasterCheckFactory(new ModelloControlloMasterCheckValidator()).ControlloSiNoAsync(centro.ToMaybe(), CodiceControlloMasterCheck.Parse("OL"), "Olio", "Livello olio motore", new EsitoNegativoModelloControlloMasterCheck("Rabbocco olio").ToMaybe(), true, CategoriaControlloMasterCheck.Altro, CategoriaLavoro.Altro);
+var template = new TemplateMasterCheck(Identity.NewIdentity(), [modello.Id]);
+repository.Add(modello);
+repository.Add(template);
+Console.WriteLine($"Modello di controllo {modello.Id}: {modello.Codice.Valore} {modello.Nome}, nel template {template.Id}");
 
-var esportazione = new LongRunningOperationFactory().EsportazioneSchedeExcel(new ExportSchedaDiLavoroQueryParameters(new LocalDate(2026, 1, 1), new LocalDate(2026, 1, 31)));
-Console.WriteLine($"Operazione {esportazione.Nome}: {esportazione.Parametri}");
+var masterCheck = await new MasterCheckFactory(new MasterCheckValidator(), repository, repository).TryCrea(new SchedaDiLavoro(Identity.NewIdentity(), template.Id));
+Console.WriteLine(masterCheck.Match(x => $"Master check della scheda {x.IdSchedaDiLavoro} con i modelli {string.Join(", ", x.IdsModelliControllo)}", "Template della scheda sconosciuto"));

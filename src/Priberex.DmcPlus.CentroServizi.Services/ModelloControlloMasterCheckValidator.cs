@@ -1,5 +1,6 @@
-using Priberex.DmcPlus.CentroServizi.Domain.Services;
 using Priberex.DmcPlus.CentroServizi.Domain.Model.Aggregates;
+using Priberex.DmcPlus.CentroServizi.Domain.Services;
+using System.ComponentModel.DataAnnotations;
 
 namespace Priberex.DmcPlus.CentroServizi.Services;
 
@@ -7,6 +8,8 @@ public class ModelloControlloMasterCheckValidator : IModelloControlloMasterCheck
 {
 	public Task ValidateAsync(ModelloControlloMasterCheck modello)
 	{
+		if (string.IsNullOrWhiteSpace(modello.Codice?.Valore) || string.IsNullOrWhiteSpace(modello.Nome) || string.IsNullOrWhiteSpace(modello.Testo))
+			throw new ValidationException("Il modello di controllo deve avere codice, nome e testo.");
 		return Task.CompletedTask;
 	}
 }

@@ -9,16 +9,17 @@ using System.Globalization;
 
 namespace Priberex.DmcPlus.CentroServizi.Tests;
 
-public class FactoryTests
+public partial class FactoryTests
 {
-	internal static readonly Proprieta Proprieta = new ProprietaFactory().Crea(new CodiceProprieta("P1"), new RagioneSociale("Gomme Srl"), new PartitaIva("01234567890"));
-	internal static readonly Centro Centro = new CentroFactory().Crea(Proprieta, new CodiceCentro("C1"), new NomeCentro("Milano"), Maybe<string>.Nothing, new Recapito("Via Roma 1", "Milano"), Maybe<string>.Nothing, new Email("c1@example.com").ToMaybe(), Maybe<string>.Nothing, true, Maybe<string>.Nothing, Maybe<string>.Nothing, Maybe<string>.Nothing);
+	private static readonly Proprieta Proprieta = new ProprietaFactory().Crea(new CodiceProprieta("P1"), new RagioneSociale("Gomme Srl"), new PartitaIva("01234567890"));
+	private static readonly Centro Centro = new CentroFactory().Crea(Proprieta, new CodiceCentro("C1"), new NomeCentro("Milano"), Maybe<string>.Nothing, new Recapito("Via Roma 1", "Milano"), Maybe<string>.Nothing, new Email("c1@example.com").ToMaybe(), Maybe<string>.Nothing, true, Maybe<string>.Nothing, Maybe<string>.Nothing, Maybe<string>.Nothing);
 	private static readonly Addetto Addetto = new AddettoFactory().Crea(Centro, "Mario", "Rossi", RuoloAddetto.Tecnico);
 	private static readonly Ponte Ponte = new PonteFactory().Crea(Centro, "Ponte 1");
 	private static readonly CategoriaFaq Categoria = new CategoriaFaqFactory().Crea("Officina", new ColoreEsadecimale("#FFFFFF"), new ColoreEsadecimale("#000000"));
+	private static readonly TemplateMasterCheck Template = new(Identity.NewIdentity(), []);
 	private static readonly Faq Faq = new FaqFactory().Crea("Come?", "Così.", new LocalDate(2026, 3, 1), Maybe<LocalDateTime>.Nothing, Maybe<LocalDateTime>.Nothing, [Categoria.Id], [new Link("https://example.com")], true);
 
-	internal static T Valore<T>(Maybe<T> maybe) => maybe.Match(x => x, default(T));
+	private static T Valore<T>(Maybe<T> maybe) => maybe.Match(x => x, default(T));
 
 	[Fact]
 	public void Proprieta_TieneCodiceRagioneSocialePartitaIva()
@@ -55,10 +56,10 @@ public class FactoryTests
 	[Fact]
 	public void ConfigurazioneSistema_TieneLinguaETemplate()
 	{
-		TemplateMasterCheck a = new(Identity.NewIdentity(), []), b = new(Identity.NewIdentity(), []);
-		var configurazione = new ConfigurazioneSistemaFactory().Crea(CultureInfo.GetCultureInfo("it-IT"), a, b, a);
+		var light = new TemplateMasterCheck(Identity.NewIdentity(), []);
+		var configurazione = new ConfigurazioneSistemaFactory().Crea(CultureInfo.GetCultureInfo("it-IT"), Template, light, Template);
 
-		Assert.Equal(("it-IT", a.Id, b.Id, a.Id), (configurazione.Lingua.Name, configurazione.IdTemplateMasterCheckPredefinito, configurazione.IdTemplateMasterCheckVersioneLight, configurazione.IdTemplateMasterCheckVersioneLightAbilitaProblemi));
+		Assert.Equal(("it-IT", Template.Id, light.Id, Template.Id), (configurazione.Lingua.Name, configurazione.IdTemplateMasterCheckPredefinito, configurazione.IdTemplateMasterCheckVersioneLight, configurazione.IdTemplateMasterCheckVersioneLightAbilitaProblemi));
 	}
 
 	[Fact]
