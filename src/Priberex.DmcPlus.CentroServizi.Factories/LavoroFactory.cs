@@ -8,9 +8,9 @@ namespace Priberex.DmcPlus.CentroServizi.Factories
 {
     public class LavoroFactory : ILavoroFactory
     {
-        public Lavoro Crea(CategoriaLavoro categoriaLavoro, Maybe<string> caegoriaErp, Maybe<CodiceEsterno> codiceArticolo, string descrizione, Maybe<Note> commento, Maybe<int> numeroRiga, Maybe<Importo> prezzoUnitario, Maybe<Quantita> quantita, Maybe<Addetto> addetto, Maybe<Ponte> ponte)
+        public Lavoro Crea(CategoriaLavoro categoriaLavoro, Maybe<string> categoriaErp, Maybe<CodiceEsterno> codiceArticolo, string descrizione, Maybe<Note> commento, Maybe<int> numeroRiga, Maybe<Importo> prezzoUnitario, Maybe<Quantita> quantita, Maybe<Addetto> addetto, Maybe<Ponte> ponte)
         {
-            return new Lavoro(Identity.NewIdentity(), categoriaLavoro, caegoriaErp, codiceArticolo, descrizione, commento, numeroRiga, prezzoUnitario, quantita, addetto, ponte, false);
+            return new Lavoro(Identity.NewIdentity(), categoriaLavoro, categoriaErp, codiceArticolo, descrizione, commento, numeroRiga, prezzoUnitario, quantita, addetto, ponte, false);
         }
 
 		public Lavoro Crea(CategoriaLavoro categoriaLavoro, string descrizione, Maybe<Note> commento, Maybe<Importo> prezzoUnitario, Maybe<Quantita> quantita, Maybe<Addetto> addetto, Maybe<Ponte> ponte, bool cambioStagionale)
